@@ -31,6 +31,9 @@ public class StddevTests
 
         double fromStdin = double.Parse(Run("2 4 4 4 5\t5 y\n7 9").Out, CultureInfo.InvariantCulture);
         Assert.Equal(Math.Sqrt(32.0 / 7), fromStdin, 12);
+
+        /* Large values with a small spread keep the digits that the subtraction cancels down to. */
+        Assert.Equal("0.1", Run("1000000000.1 1000000000.2 1000000000.3").Out);
     }
 
     [Fact]

@@ -3,7 +3,7 @@ using System;
 namespace math_lib
 {
     /// <summary>
-    /// Basic arithmetic on decimals, with power and root through double.
+    /// Basic arithmetic on decimals, with a root through double.
     /// </summary>
     public class Calculator
     {
@@ -21,11 +21,6 @@ namespace math_lib
         public decimal Divide(decimal a, decimal b)
         {
             return a / b;
-        }
-
-        public double Power(double x, double exponent)
-        {
-            return Math.Pow(x, exponent);
         }
 
         /* The index-th root of radicand, e.g. Root(25, 2) = 5. */

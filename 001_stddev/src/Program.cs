@@ -58,9 +58,8 @@ namespace stddev
 
             /* Calculate the mean and its square. */
             decimal mean = c.Divide(sum, n);
-            // The mean is squared through double, so only about 15-17 significant digits of it
-            // survive.
-            decimal square_mean = (decimal)c.Power((double)mean, 2);
+            // The mean is squared in decimal like the values, so the subtraction below keeps its digits.
+            decimal square_mean = c.Multiply(mean, mean);
 
             /* Calculate variance with n - 1, unbiased sample. */
             decimal tmp_diff = c.Multiply(-n, square_mean);
