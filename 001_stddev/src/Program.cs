@@ -33,12 +33,12 @@ namespace stddev
             while (reader.ReadLine() is string s)
             {
                 /* Split the string as elements are separated with spaces, tabs and line breaks. */
-                var tmp = s.Split(' ', '\t', '\n');
+                var elements = s.Split(' ', '\t', '\n');
                 /* Iterate through elements. */
-                foreach (string tmpstr in tmp)
+                foreach (string element in elements)
                 {
                     /* Attempt to parse element. */
-                    if (decimal.TryParse(tmpstr, System.Globalization.CultureInfo.InvariantCulture, out decimal x))
+                    if (decimal.TryParse(element, System.Globalization.CultureInfo.InvariantCulture, out decimal x))
                     {
                         /* Accumulate the sum and the sum of squares. */
                         sum = c.Add(sum, x);
