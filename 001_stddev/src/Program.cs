@@ -42,8 +42,7 @@ namespace stddev
                     {
                         /* Accumulate the sum and the sum of squares. */
                         sum = c.Add(sum, x);
-                        decimal tmp_square = c.Multiply(x, x);
-                        square_sum = c.Add(square_sum, tmp_square);
+                        square_sum = c.Add(square_sum, c.Multiply(x, x));
                         n++;
                     }
                 }
@@ -62,10 +61,9 @@ namespace stddev
             decimal square_mean = c.Multiply(mean, mean);
 
             /* Calculate variance with n - 1, unbiased sample. */
-            decimal tmp_diff = c.Multiply(-n, square_mean);
             // Uses sum(x^2) - n*mean^2, which equals sum((x - mean)^2); for 1, 2, 3 that is 14 -
             // 3*4 = 2, so variance = 2 / 2 = 1.
-            decimal variance_sum = c.Add(square_sum, tmp_diff);
+            decimal variance_sum = c.Add(square_sum, c.Multiply(-n, square_mean));
             decimal variance = c.Divide(variance_sum, n - 1);
 
             /* Finally, stddev of n - 1. */
